@@ -16,9 +16,9 @@ public class SkillLoad : MonoBehaviour
         skillData.sheets[0].list.Sort(jd);
     }
     /// <summary>
-    /// Sorts by Number descending, e.g. 7 before 3. Subtraction can overflow for far-apart values.
+    /// Sorts by Number descending, e.g. 7 before 3.
     /// </summary>
-    static System.Comparison<Entity_SkillData.Param> jd = (a, b) => { return b.Number - a.Number; };
+    static System.Comparison<Entity_SkillData.Param> jd = (a, b) => { return b.Number.CompareTo(a.Number); };
     void Awake()
     {
         GetExcelData();

@@ -1,0 +1,6 @@
+public class CardStatus
+{
+    public enum Effect
+    {
+    }
+}
