@@ -13,12 +13,12 @@ public class SkillLoad : MonoBehaviour
             Debug.Log("Excel Data Read Error!");
             return;
         }
-        skillData.sheets[0].list.Sort(jd);
+        skillData.sheets[0].list.Sort(byNumberDescending);
     }
     /// <summary>
     /// Sorts by Number descending, e.g. 7 before 3.
     /// </summary>
-    static System.Comparison<Entity_SkillData.Param> jd = (a, b) => { return b.Number.CompareTo(a.Number); };
+    static System.Comparison<Entity_SkillData.Param> byNumberDescending = (a, b) => { return b.Number.CompareTo(a.Number); };
     void Awake()
     {
         GetExcelData();
