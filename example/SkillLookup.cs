@@ -1,4 +1,4 @@
-// The start: wakes SkillLoad as the engine does and looks up the skill for the effect type and number given.
+// Wakes SkillLoad as the engine does and looks up the skill for the effect type and number given.
 #:project ../src/Game.csproj
 using System.Reflection;
 
